@@ -1,0 +1,13 @@
+namespace GARDAREN
+{
+    // ReSharper disable InconsistentNaming
+    public class ProductInfo
+    {
+        /// <summary>
+        /// Указать версию информационной части сборки
+        /// </summary>
+        public const string AssemblyVersion = "1.2.3";
+
+        public static string Version = "1.2.3" + (RevisionInfo.SvnRevision == null ? "" : "." + RevisionInfo.SvnRevision.Trim());
+    }
+}
