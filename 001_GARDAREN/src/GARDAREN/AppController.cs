@@ -8,7 +8,7 @@ using GARDAREN.TelroRix;
 
 namespace GARDAREN
 {
-    internal class AppController
+    internal partial class AppController
     {
         #region Constants
 
@@ -81,7 +81,7 @@ namespace GARDAREN
             Logger.Default.Info("Command line: " + Environment.CommandLine);            
 
             if (!File.Exists(UserSettingFilePath))
-                File.Create(UserSettingFilePath);
+                File.Create(UserSettingFilePath).Close();
            
             if (!Directory.Exists(StorageDirectory))
             {

@@ -5,7 +5,7 @@ namespace GARDAREN
 	/// <summary>
 	/// This class is used to provide application exit handling (ExitHandlers event).
 	/// </summary>
-	class AppController
+	partial class AppController
 	{
 		#region Exit handling.
 

@@ -93,9 +93,9 @@ namespace GARDAREN.TelroRix
         }
 
         /// <summary>
-        /// Removes the path only where it is followed by a separator. In "C:\BO;;C:\D" the last
-        /// path has no separator after it and stays. A null setting throws here while the mutex is
-        /// held.
+        /// Removes the path with the separator after it; a separator is added at the end first, so
+        /// the last path of "C:\BO;;C:\D" goes too. A null setting throws here while the mutex
+        /// is held.
         /// </summary>
         public void RemoveBackOfficeByPathFromSettings(string backOfficePath)
         {
@@ -103,7 +103,7 @@ namespace GARDAREN.TelroRix
             AppController.InitFileMutex.WaitOne();
             var iniFile = new IniFile(AppController.ApplicationIniFileName, true);
             string pathSection = iniFile.ReadString(GENERAL_SECTION, DIRECTORY_SECTION_KEY);
-            pathSection = pathSection.Replace(backOfficePath + DIRECTORY_SPLIT_OPTION, "");
+            pathSection = (pathSection + DIRECTORY_SPLIT_OPTION).Replace(backOfficePath + DIRECTORY_SPLIT_OPTION, "");
             iniFile.Write(GENERAL_SECTION, DIRECTORY_SECTION_KEY, pathSection);
             AppController.InitFileMutex.ReleaseMutex();
         }
@@ -321,7 +321,7 @@ namespace GARDAREN.TelroRix
                 bool.TryParse(iniFile.ReadString(posName, "PosAdvancedRemoting"), out isPosRemoteConnect);
 
                 posIp = posIp ?? "127.0.0.1";
-                if ((posId != "") && (shopId != ""))
+                if (!string.IsNullOrEmpty(posId) && !string.IsNullOrEmpty(shopId))
                 {
 
                     var posData = new PosData(posName, posId, shopId, backOfficeDirectory, backOfficeName, posIp, isPosRemoteConnect);

@@ -28,6 +28,14 @@ namespace GARDAREN.TelroRix
         }
 
         /// <summary>
+        /// The whole list, with no date filter.
+        /// </summary>
+        public List<PosFile> GetPosFileList()
+        {
+            return GetPosFileList(null, null);
+        }
+
+        /// <summary>
         /// Both bounds must be set for date filtering; if either is null every parsed file is
         /// returned. Bounds are compared by date only, so a file stamped any time on the "to" day
         /// but after midnight is still excluded unless CreationDate itself carries no time.

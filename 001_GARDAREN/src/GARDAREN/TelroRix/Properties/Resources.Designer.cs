@@ -12,6 +12,161 @@ namespace GARDAREN.TelroRix.Properties {
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
         internal Resources() {
         }
+        /// <summary>
+        ///   Returns the cached ResourceManager instance used by this class.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("GARDAREN.TelroRix.Properties.Resources", typeof(Resources).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
+            }
+        }
+        
+        /// <summary>
+        ///   Overrides the current thread's CurrentUICulture property for all
+        ///   resource lookups using this strongly typed resource class.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Globalization.CultureInfo Culture {
+            get {
+                return resourceCulture;
+            }
+            set {
+                resourceCulture = value;
+            }
+        }
+        
+        internal static string Back_Office_path_already_exist_in_the_list {
+            get {
+                return ResourceManager.GetString("Back_Office_path_already_exist_in_the_list", resourceCulture);
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Backspace {
+            get {
+                object obj = ResourceManager.GetObject("Backspace", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static string ButtonOneDayDateFormat {
+            get {
+                return ResourceManager.GetString("ButtonOneDayDateFormat", resourceCulture);
+            }
+        }
+        
+        internal static string ButtonOneDayToday {
+            get {
+                return ResourceManager.GetString("ButtonOneDayToday", resourceCulture);
+            }
+        }
+        
+        internal static string ButtonOneDayYesterday {
+            get {
+                return ResourceManager.GetString("ButtonOneDayYesterday", resourceCulture);
+            }
+        }
+        
+        internal static System.Drawing.Bitmap copy {
+            get {
+                object obj = ResourceManager.GetObject("copy", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static string CurrentDay {
+            get {
+                return ResourceManager.GetString("CurrentDay", resourceCulture);
+            }
+        }
+        
+        internal static string Default_DatePattern {
+            get {
+                return ResourceManager.GetString("Default_DatePattern", resourceCulture);
+            }
+        }
+        
+        internal static string Keyboard_ReturnToPos {
+            get {
+                return ResourceManager.GetString("Keyboard_ReturnToPos", resourceCulture);
+            }
+        }
+        
+        internal static System.Drawing.Bitmap left_arrow {
+            get {
+                object obj = ResourceManager.GetObject("left_arrow", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static string ListView_IsEmpty {
+            get {
+                return ResourceManager.GetString("ListView_IsEmpty", resourceCulture);
+            }
+        }
+        
+        internal static string MainForm_PleaseWait {
+            get {
+                return ResourceManager.GetString("MainForm_PleaseWait", resourceCulture);
+            }
+        }
+        
+        internal static System.Drawing.Bitmap maximize {
+            get {
+                object obj = ResourceManager.GetObject("maximize", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap minimize {
+            get {
+                object obj = ResourceManager.GetObject("minimize", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static string No_such_file_in_directory {
+            get {
+                return ResourceManager.GetString("No_such_file_in_directory", resourceCulture);
+            }
+        }
+        
+        internal static System.Drawing.Bitmap print {
+            get {
+                object obj = ResourceManager.GetObject("print", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static string Program_PosBO_SelectLocation {
+            get {
+                return ResourceManager.GetString("Program_PosBO_SelectLocation", resourceCulture);
+            }
+        }
+        
+        internal static System.Drawing.Bitmap right_arrow {
+            get {
+                object obj = ResourceManager.GetObject("right_arrow", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static string StatusSearchingAborted {
+            get {
+                return ResourceManager.GetString("StatusSearchingAborted", resourceCulture);
+            }
+        }
+        
+        internal static string StatusSearchingWithCount {
+            get {
+                return ResourceManager.GetString("StatusSearchingWithCount", resourceCulture);
+            }
+        }
+        
         internal static string Text01 {
             get {
                 return ResourceManager.GetString("System.Data.Common.CommandTrees.ExpressionEvaluators.Decimal", resourceCulture);

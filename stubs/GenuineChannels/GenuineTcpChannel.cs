@@ -1,0 +1,92 @@
+// Stand-in for the Genuine Channels gtcp transport, which no package registry serves. It is a
+// client channel for gtcp:// URLs that carries each call over the framework's own tcp channel to
+// the same address and port. A refused connection fails with "Can not connect to the remote host",
+// the text that the register commands look for.
+using System;
+using System.Collections;
+using System.Net.Sockets;
+using System.Runtime.Remoting.Channels;
+using System.Runtime.Remoting.Channels.Tcp;
+using System.Runtime.Remoting.Messaging;
+
+namespace Belikov.GenuineChannels.GenuineTcp
+{
+    public class GenuineTcpChannel : IChannelSender
+    {
+        const string Scheme = "gtcp://";
+        readonly TcpClientChannel tcpChannel;
+
+        public GenuineTcpChannel(IDictionary properties)
+        {
+            ChannelName = properties["name"] as string ?? "gtcp";
+            var tcpProperties = new Hashtable(properties);
+            tcpProperties["name"] = ChannelName + ".tcp";
+            tcpChannel = new TcpClientChannel(tcpProperties, null);
+        }
+
+        public string ChannelName { get; }
+
+        public int ChannelPriority => 1;
+
+        public string Parse(string url, out string objectURI)
+        {
+            objectURI = null;
+            if (url == null || !url.StartsWith(Scheme, StringComparison.OrdinalIgnoreCase))
+                return null;
+            int slash = url.IndexOf('/', Scheme.Length);
+            if (slash >= 0)
+                objectURI = url.Substring(slash);
+            return slash >= 0 ? url.Substring(0, slash) : url;
+        }
+
+        public IMessageSink CreateMessageSink(string url, object remoteChannelData, out string objectURI)
+        {
+            objectURI = null;
+            if (url == null || Parse(url, out objectURI) == null)
+                return null;
+            string tcpUrl = "tcp://" + url.Substring(Scheme.Length);
+            IMessageSink sink = tcpChannel.CreateMessageSink(tcpUrl, remoteChannelData, out objectURI);
+            return sink == null ? null : new ConnectionSink(sink, url);
+        }
+
+        /// <summary>
+        /// Passes each call on and turns a socket failure into the transport's own message.
+        /// </summary>
+        class ConnectionSink : IMessageSink
+        {
+            readonly IMessageSink next;
+            readonly string url;
+
+            public ConnectionSink(IMessageSink next, string url)
+            {
+                this.next = next;
+                this.url = url;
+            }
+
+            public IMessageSink NextSink => next;
+
+            public IMessage SyncProcessMessage(IMessage msg)
+            {
+                IMessage reply;
+                try
+                {
+                    reply = next.SyncProcessMessage(msg);
+                }
+                catch (Exception e)
+                {
+                    reply = new ReturnMessage(e, (IMethodCallMessage)msg);
+                }
+                var socketError = (reply as IMethodReturnMessage)?.Exception as SocketException;
+                if (socketError == null)
+                    return reply;
+                var error = new ApplicationException(string.Format("Can not connect to the remote host {0}. {1}", url, socketError.Message), socketError);
+                return new ReturnMessage(error, (IMethodCallMessage)msg);
+            }
+
+            public IMessageCtrl AsyncProcessMessage(IMessage msg, IMessageSink replySink)
+            {
+                return next.AsyncProcessMessage(msg, replySink);
+            }
+        }
+    }
+}
