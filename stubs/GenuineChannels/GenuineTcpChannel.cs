@@ -50,7 +50,9 @@ namespace Belikov.GenuineChannels.GenuineTcp
         }
 
         /// <summary>
-        /// Passes each call on and turns a socket failure into the transport's own message.
+        /// Passes each call on and turns a socket failure into the transport's own message. The
+        /// tcp sinks behind it stay hidden (NextSink is null), so the proxy's sink properties are
+        /// a plain dictionary that the commands can set a timeout in.
         /// </summary>
         class ConnectionSink : IMessageSink
         {
@@ -63,10 +65,13 @@ namespace Belikov.GenuineChannels.GenuineTcp
                 this.url = url;
             }
 
-            public IMessageSink NextSink => next;
+            public IMessageSink NextSink => null;
 
             public IMessage SyncProcessMessage(IMessage msg)
             {
+                var uri = msg.Properties["__Uri"] as string;
+                if (uri != null && uri.StartsWith(Scheme, StringComparison.OrdinalIgnoreCase))
+                    msg.Properties["__Uri"] = "tcp://" + uri.Substring(Scheme.Length);
                 IMessage reply;
                 try
                 {

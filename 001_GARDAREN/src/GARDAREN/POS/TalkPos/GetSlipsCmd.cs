@@ -62,7 +62,11 @@ namespace GARDAREN.POS.TalkPos
 				IGetSlipsFactory getSlipsFactory = (IGetSlipsFactory) Activator.GetObject (typeof (IGetSlipsFactory), uri);
 				System.Collections.IDictionary sinkProperties = ChannelServices.GetChannelSinkProperties ((object)getSlipsFactory);
 				if (sinkProperties != null) {
-					sinkProperties ["timeout"] = timeout;
+					try {
+						sinkProperties ["timeout"] = timeout;
+					} catch (NotSupportedException) {
+						// Mono's tcp sink properties cannot be set; its channel keeps its own timeout.
+					}
 				}
 
 				Logger.Default.Info (string.Format ("Start. Connection to PosId = {0} ShopId = {1}", mPosId, mShopId));
