@@ -81,11 +81,21 @@ namespace Belikov.GenuineChannels.GenuineTcp
                 {
                     reply = new ReturnMessage(e, (IMethodCallMessage)msg);
                 }
-                var socketError = (reply as IMethodReturnMessage)?.Exception as SocketException;
-                if (socketError == null)
+                if ((reply as IMethodReturnMessage)?.Exception == null)
                     return reply;
-                var error = new ApplicationException(string.Format("Can not connect to the remote host {0}. {1}", url, socketError.Message), socketError);
-                return new ReturnMessage(error, (IMethodCallMessage)msg);
+                // The tcp channel reports a refused connection as a plain remoting error, so the
+                // address is tried once more to tell the two apart.
+                var address = new Uri("tcp://" + url.Substring(Scheme.Length));
+                try
+                {
+                    using (new TcpClient(address.Host, address.Port))
+                        return reply;
+                }
+                catch (SocketException e)
+                {
+                    var error = new ApplicationException(string.Format("Can not connect to the remote host {0}. {1}", url, e.Message), e);
+                    return new ReturnMessage(error, (IMethodCallMessage)msg);
+                }
             }
 
             public IMessageCtrl AsyncProcessMessage(IMessage msg, IMessageSink replySink)

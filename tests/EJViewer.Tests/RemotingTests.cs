@@ -1,0 +1,70 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using GARDAREN.POS.TalkPos;
+using GARDAREN.TelroRix;
+using GARDAREN.TelroRix.Objects;
+using Xunit;
+
+namespace EJViewer.Tests
+{
+    public class RemotingTests : IClassFixture<PosServiceFixture>
+    {
+        static int Export(string arguments)
+        {
+            using (var process = Process.Start(new ProcessStartInfo("mono", "EJViewer.exe " + arguments) { UseShellExecute = false }))
+            {
+                process.WaitForExit();
+                return process.ExitCode;
+            }
+        }
+
+        [Fact]
+        public void ExportModeWritesTheRegistersFilesOfTheDaysGivenAndExitsWithItsCodes()
+        {
+            TestApp.Start();
+            TestApp.ClearApplicationIni();
+            new BackOfficeManager().SaveBackOfficePathInSettings(TestApp.NewBackOffice("POS1=1@" + PosServiceFixture.Address));
+            string journals = TestApp.NewFolder();
+            string slips = TestApp.NewFolder();
+            string week = string.Format("datefrom={0:yyyyMMdd} dateto={1:yyyyMMdd}", DateTime.Today.AddDays(-7), DateTime.Today);
+
+            Assert.Equal(0, Export("nodename=POS1 " + week + " resultpath=" + journals));
+            Assert.Equal(new[] { PosServiceFixture.JournalName(1), PosServiceFixture.JournalName(0), "current.txt" },
+                Directory.GetFiles(journals).Select(Path.GetFileName).OrderBy(name => name));
+
+            Assert.Equal(0, Export("nodename=POS1 isejfiles=false resultpath=" + slips));
+            Assert.Equal(4, Directory.GetFiles(slips).Length);
+
+            Assert.Equal(2, Export("nodename=POS9 resultpath=" + slips));
+            Assert.Equal(1, Export("nodename=POS1 datefrom=20261301 dateto=20261302"));
+            Assert.Equal(1, Export("nodename=POS1 datefrom=20261201"));
+        }
+
+        [Fact]
+        public void FileManagerListsOnlyTheFilesOfTheDateInterval()
+        {
+            TestApp.Start();
+            var fileManager = new FileManager(new PosData("POS1", "1", "7", "bo", "bo", PosServiceFixture.Address, true), true);
+
+            var interval = fileManager.GetPosFileList(DateTime.Today.AddDays(-1), DateTime.Today.AddDays(-8));
+            Assert.Equal(new[] { PosServiceFixture.JournalName(8), PosServiceFixture.JournalName(1) }, interval.Select(file => file.FileName));
+            Assert.Equal(5, fileManager.GetPosFileList().Count);
+        }
+
+        [Fact]
+        public void ARegisterThatDoesNotAnswerFailsWithAConnectionErrorAndTurnsRed()
+        {
+            TestApp.Start();
+            var error = Assert.Throws<ReadingRemoteFileException>(() => new GetEjFilesCmd(true, "127.0.0.29", 5314, "7", "1").GetList());
+            Assert.Equal(ReadingRemoteFileState.ConnectionError, error.State);
+
+            var node = new TreeNode("POS1") { Tag = new PosData("POS1", "1", "7", "bo", "bo", "127.0.0.29", true) };
+            new BackOfficeManager().LoadPosFiles(new ListView(), node, false, null, true, null);
+            Assert.Equal(System.Drawing.Color.Red, node.ForeColor);
+            Assert.Equal("Can`t make connection to FMLV Service or POS.", node.ToolTipText);
+        }
+    }
+}
