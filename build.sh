@@ -20,4 +20,4 @@ xunit="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/
 data="$(mktemp -d)"
 cd tests/EJViewer.Tests/bin/Release/net48
 XDG_DATA_HOME="$data" MONO_IOMAP=all PATH="$PWD:$PATH" \
-    xvfb-run -a -s "-screen 0 1024x768x24" mono "$xunit" EJViewer.Tests.dll
+    xvfb-run -a -s "-screen 0 1024x768x24" mono "$xunit" EJViewer.Tests.dll -noshadow

@@ -250,12 +250,15 @@ namespace GARDAREN.TelroRix {
 
          if( !Directory.Exists( ArchiveDir ) ) {
             var dir = Directory.CreateDirectory( ArchiveDir );
-            var sid = new SecurityIdentifier( WellKnownSidType.BuiltinUsersSid, null );
-            var username = (NTAccount)sid.Translate( typeof( NTAccount ) );
-            var account = new FileSystemAccessRule( username, FileSystemRights.Modify, AccessControlType.Allow );
-            var directoySecurity = dir.GetAccessControl();
-            directoySecurity.AddAccessRule( account );
-            dir.SetAccessControl( directoySecurity );
+            // As for the log folder, failing to grant Users access is ignored.
+            try {
+               var sid = new SecurityIdentifier( WellKnownSidType.BuiltinUsersSid, null );
+               var username = (NTAccount)sid.Translate( typeof( NTAccount ) );
+               var account = new FileSystemAccessRule( username, FileSystemRights.Modify, AccessControlType.Allow );
+               var directoySecurity = dir.GetAccessControl();
+               directoySecurity.AddAccessRule( account );
+               dir.SetAccessControl( directoySecurity );
+            } catch { }
          }
 
          // The log is moved only when no uncompressed copy is waiting in the archive folder;
@@ -266,11 +269,13 @@ namespace GARDAREN.TelroRix {
             this.streamWriter.WriteLine( EndOfCurrentLogMsg );
             this.streamWriter.Flush();
             this.streamWriter.Close();
+            streamWriters.Remove( this.streamWriter );
             File.Move( LogPath, Path.Combine( ArchiveDir, logFile ) );
             // The file at LogPath has just been moved away, so this creates a fresh log at the
             // same path.
             var fs = new FileStream( LogPath, FileMode.Append, FileAccess.Write, FileShare.Read );
             this.streamWriter = new StreamWriter( fs, Encoding.UTF8 );
+            streamWriters.Add( this.streamWriter );
          }
 
          // Set before the thread starts so the next Log call does not start a second archive run.
