@@ -4,7 +4,7 @@
 set -e
 cd "$(dirname "$0")"
 
-packages="mono-complete xvfb xauth p7zip-full"
+packages="mono-complete xvfb xauth p7zip-full cups printer-driver-cups-pdf"
 missing=""
 for package in $packages; do
     dpkg -s "$package" >/dev/null 2>&1 || missing="$missing $package"
@@ -13,6 +13,8 @@ if [ -n "$missing" ]; then
     apt-get update -qq
     DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $missing >/dev/null
 fi
+
+sh stubs/cups-pdf-printer.sh
 
 dotnet build -c Release -v q -nologo tests/EJViewer.Tests/EJViewer.Tests.csproj
 

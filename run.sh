@@ -3,6 +3,7 @@
 # display is set; the arguments are passed on to the program.
 cd "$(dirname "$0")"
 [ -f bin/Release/net48/EJViewer.exe ] || dotnet build -c Release -v q -nologo EJViewer.csproj >&2 || exit 1
+sh stubs/cups-pdf-printer.sh
 export MONO_IOMAP=all
 export PATH="$PWD/bin/Release/net48:$PATH"
 if [ -z "$DISPLAY" ]; then

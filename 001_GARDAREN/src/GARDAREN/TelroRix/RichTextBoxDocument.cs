@@ -38,8 +38,7 @@ namespace GARDAREN.TelroRix
             {
                 for (int i = 0; i < linesPerPage && nextLine < lines.Length; i++, nextLine++)
                 {
-                    var lineBounds = new RectangleF(bounds.Left, bounds.Top + i * lineHeight, bounds.Width, lineHeight);
-                    e.Graphics.DrawString(lines[nextLine], font, brush, lineBounds);
+                    e.Graphics.DrawString(lines[nextLine], font, brush, bounds.Left, bounds.Top + i * lineHeight);
                 }
             }
             e.HasMorePages = nextLine < lines.Length;
