@@ -264,9 +264,9 @@ namespace GARDAREN.TelroRix
                 {
                     if (string.IsNullOrEmpty(searhText) || fileManager.IsFileContainSearchingText(searhText, posFile))
                     {
-                        // A null PosData selects the short file-name display; the cast above reads
-                        // posNode.Tag, so an untagged node lands here.
-                        AddFileToFileListView(posFile, listView, posData == null);
+                        // The register's own journal service, PosData() with no PosId, is the touch
+                        // forms' register and selects their short date display.
+                        AddFileToFileListView(posFile, listView, posData.PosId == null);
                         if (callBack != null)
                             callBack(posFileList.Count, foundCount);
                         foundCount++;
