@@ -4,7 +4,7 @@
 set -e
 cd "$(dirname "$0")"
 
-packages="mono-complete xvfb xauth p7zip-full cups printer-driver-cups-pdf"
+packages="mono-complete libmono-2.0-dev pkg-config gcc xvfb xauth p7zip-full cups printer-driver-cups-pdf"
 missing=""
 for package in $packages; do
     dpkg -s "$package" >/dev/null 2>&1 || missing="$missing $package"
