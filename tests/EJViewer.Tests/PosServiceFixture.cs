@@ -6,12 +6,12 @@ using System.Threading;
 namespace EJViewer.Tests
 {
     /// <summary>
-    /// A started POS journal service stand-in on 127.0.0.21 (shop 7, register 1) with journal files
+    /// A started POS journal service stand-in on 127.0.0.1, the touch forms' register (shop 7, register 1) with journal files
     /// of today (and current.txt), yesterday, eight and forty days ago, and a slip of each day.
     /// </summary>
     public sealed class PosServiceFixture : IDisposable
     {
-        public const string Address = "127.0.0.21";
+        public const string Address = "127.0.0.1";
         public readonly string JournalFolder = TestApp.NewFolder();
         public readonly string SlipFolder = TestApp.NewFolder();
         readonly Process service;

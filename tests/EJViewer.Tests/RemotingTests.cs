@@ -55,6 +55,19 @@ namespace EJViewer.Tests
         }
 
         [Fact]
+        public void TheTouchRegisterListsTodaysFilesWithTheTouchTexts()
+        {
+            TestApp.Start();
+            var listView = new ListView();
+            var manager = new BackOfficeManager { DateTimeFrom = DateTime.Today, DateTimeTo = DateTime.Today.AddDays(1) };
+
+            manager.LoadPosFiles(listView, new TreeNode { Tag = new PosData() }, true, null, true, null);
+
+            var texts = listView.Items.Cast<ListViewItem>().Select(item => item.Text).OrderBy(text => text);
+            Assert.Equal(new[] { DateTime.Today.ToString("dd.MM.yyyy") + " (Z #50)", "Current day" }, texts);
+        }
+
+        [Fact]
         public void ARegisterThatDoesNotAnswerFailsWithAConnectionErrorAndTurnsRed()
         {
             TestApp.Start();

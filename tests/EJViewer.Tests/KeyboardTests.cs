@@ -1,0 +1,61 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GARDAREN.MELVATOR.EJViewer.Keyboard;
+using Xunit;
+
+namespace EJViewer.Tests
+{
+    /// <summary>
+    /// Types through the on-screen keyboard, which sends WM_CHAR through user32 (libuser32.so here);
+    /// needs a display (Xvfb).
+    /// </summary>
+    public class KeyboardTests
+    {
+        /// <summary>
+        /// The keys cannot take focus, so PerformClick ignores them; a click raises Click.
+        /// </summary>
+        static void Click(Control key)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(key, new object[] { EventArgs.Empty });
+        }
+
+        static void Press(Control keyboard, string tag)
+        {
+            Control page = keyboard.Controls.Cast<Control>().Single(control => control.Visible);
+            Click(page.Controls.Cast<Control>().First(button => (string)button.Tag == tag));
+        }
+
+        static void PressCommand(Control keyboard, string name)
+        {
+            Control page = keyboard.Controls.Cast<Control>().Single(control => control.Visible);
+            Click(page.Controls[name]);
+        }
+
+        [Fact]
+        public void KeysTypeIntoTheFocusedTextBoxAndTheExtraPageTypesOneLatvianLetter()
+        {
+            using (var form = new Form())
+            {
+                var textBox = new TextBox();
+                var keyboard = new KeyboardControl { KeyboardExtra = KeyboardExtraLayout.LV, CurrentControl = textBox, Top = 30 };
+                form.Controls.Add(textBox);
+                form.Controls.Add(keyboard);
+                form.Show();
+
+                Press(keyboard, "Q");
+                PressCommand(keyboard, "buttonCommandSwitchCase");
+                Press(keyboard, "w");
+                PressCommand(keyboard, "buttonCommandSwitchCase");
+                PressCommand(keyboard, "buttonCommandSwitchExtra");
+                Press(keyboard, "Ā");
+                Press(keyboard, "E");
+                PressCommand(keyboard, "buttonCommandBackspace");
+                Press(keyboard, "R");
+
+                Assert.Equal("QwĀR", textBox.Text);
+            }
+        }
+    }
+}
