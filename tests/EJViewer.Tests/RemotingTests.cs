@@ -49,7 +49,7 @@ namespace EJViewer.Tests
             TestApp.Start();
             var fileManager = new FileManager(new PosData("POS1", "1", "7", "bo", "bo", PosServiceFixture.Address, true), true);
 
-            var interval = fileManager.GetPosFileList(DateTime.Today.AddDays(-1), DateTime.Today.AddDays(-8));
+            var interval = fileManager.GetPosFileList(DateTime.Today, DateTime.Today.AddDays(-8));
             Assert.Equal(new[] { PosServiceFixture.JournalName(8), PosServiceFixture.JournalName(1) }, interval.Select(file => file.FileName));
             Assert.Equal(5, fileManager.GetPosFileList().Count);
         }

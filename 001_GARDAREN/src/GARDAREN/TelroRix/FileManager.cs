@@ -37,8 +37,8 @@ namespace GARDAREN.TelroRix
 
         /// <summary>
         /// Both bounds must be set for date filtering; if either is null every parsed file is
-        /// returned. Bounds are compared by date only, so a file stamped any time on the "to" day
-        /// but after midnight is still excluded unless CreationDate itself carries no time.
+        /// returned. Bounds are compared by date only, and the upper one is exclusive: the callers
+        /// pass midnight after the last day, so a file of that next day is left out.
         /// </summary>
         public List<PosFile> GetPosFileList(DateTime? dateTimeTo, DateTime? dateTimeFrom)
         {
@@ -76,7 +76,7 @@ namespace GARDAREN.TelroRix
                             }
                             if (dateTimeFrom.HasValue && dateTimeTo.HasValue)
                             {
-                                if ((posFile.CreationDate > dateTimeTo.Value.Date) ||
+                                if ((posFile.CreationDate >= dateTimeTo.Value.Date) ||
                                     (posFile.CreationDate < dateTimeFrom.Value.Date))
                                 {
                                     continue;
