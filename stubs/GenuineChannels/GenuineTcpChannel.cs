@@ -44,9 +44,16 @@ namespace Belikov.GenuineChannels.GenuineTcp
             objectURI = null;
             if (url == null || Parse(url, out objectURI) == null)
                 return null;
-            string tcpUrl = "tcp://" + url.Substring(Scheme.Length);
-            IMessageSink sink = tcpChannel.CreateMessageSink(tcpUrl, remoteChannelData, out objectURI);
+            IMessageSink sink = tcpChannel.CreateMessageSink(ToTcp(url), remoteChannelData, out objectURI);
             return sink == null ? null : new ConnectionSink(sink, url);
+        }
+
+        /// <summary>
+        /// The tcp:// URL of the same address, port and object.
+        /// </summary>
+        static string ToTcp(string gtcpUrl)
+        {
+            return "tcp://" + gtcpUrl.Substring(Scheme.Length);
         }
 
         /// <summary>
@@ -71,7 +78,7 @@ namespace Belikov.GenuineChannels.GenuineTcp
             {
                 var uri = msg.Properties["__Uri"] as string;
                 if (uri != null && uri.StartsWith(Scheme, StringComparison.OrdinalIgnoreCase))
-                    msg.Properties["__Uri"] = "tcp://" + uri.Substring(Scheme.Length);
+                    msg.Properties["__Uri"] = ToTcp(uri);
                 IMessage reply;
                 try
                 {
@@ -85,7 +92,7 @@ namespace Belikov.GenuineChannels.GenuineTcp
                     return reply;
                 // The tcp channel reports a refused connection as a plain remoting error, so the
                 // address is tried once more to tell the two apart.
-                var address = new Uri("tcp://" + url.Substring(Scheme.Length));
+                var address = new Uri(ToTcp(url));
                 try
                 {
                     using (new TcpClient(address.Host, address.Port))
