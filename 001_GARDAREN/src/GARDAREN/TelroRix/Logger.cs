@@ -152,9 +152,10 @@ namespace GARDAREN.TelroRix {
          // The thread column is padded to 20 characters, e.g. "<Thread>[7]".
          var threadName = string.Format( "{0}[{1}]", thrName, Thread.CurrentThread.ManagedThreadId ).PadRight( 20 );
 
-        if (this.streamWriter == null)
+         // A writer disposed by Logger.Dispose, as at exit while an archive run goes on, has no
+         // stream left, and nothing is written.
+         if (this.streamWriter == null || this.streamWriter.BaseStream == null)
             return;
-
 
          logFileWriteMutex.WaitOne();
 
