@@ -91,7 +91,9 @@ namespace User32Stub
         }
 
         /// <summary>
-        /// The scroll bar that Mono keeps in a text box (vscroll) or a list view (v_scroll).
+        /// The scroll bar that Mono keeps in a text box (vscroll) or a list view (v_scroll); none
+        /// while it is disabled, as a text box's is when its text fits, for Windows then has no
+        /// scroll range to read or move.
         /// </summary>
         static ScrollBar VerticalScrollBar(IntPtr hWnd)
         {
@@ -101,7 +103,7 @@ namespace User32Stub
                 FieldInfo field = type.GetField("vscroll", BindingFlags.Instance | BindingFlags.NonPublic)
                     ?? type.GetField("v_scroll", BindingFlags.Instance | BindingFlags.NonPublic);
                 if (field != null)
-                    return field.GetValue(control) as ScrollBar;
+                    return field.GetValue(control) is ScrollBar bar && bar.Enabled ? bar : null;
             }
             return null;
         }

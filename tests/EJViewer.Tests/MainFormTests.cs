@@ -1,5 +1,8 @@
+using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using GARDAREN.MELVATOR.EJViewer.Keyboard;
 using GARDAREN.TelroRix;
 using Xunit;
 
@@ -36,6 +39,26 @@ namespace EJViewer.Tests
                 Assert.False(registers[0].Checked);
                 Assert.True(registers[1].Checked);
                 form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheKeyboardsReturnToPosKeyIsOnTheFormAndClosesIt()
+        {
+            TestApp.Start();
+            TestApp.ClearApplicationIni();
+            new BackOfficeManager().SaveBackOfficePathInSettings(TestApp.NewBackOffice("POS1=1@127.0.0.2"));
+
+            using (var form = new MainForm { IsVirtualKeyboard = true })
+            {
+                form.Show();
+                Control page = TestApp.Field<KeyboardControl>(form, "keyboardControl").Controls.Cast<Control>().Single(control => control.Visible);
+                Control returnKey = page.Controls["buttonCommandReturnToPos"];
+                Rectangle onForm = form.RectangleToClient(returnKey.RectangleToScreen(returnKey.ClientRectangle));
+                Assert.True(form.ClientRectangle.Contains(onForm), onForm + " lies outside " + form.ClientRectangle);
+
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(returnKey, new object[] { System.EventArgs.Empty });
+                Assert.True(form.IsDisposed || !form.Visible);
             }
         }
     }

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using GARDAREN.POS.TalkPos;
 using GARDAREN.TelroRix;
@@ -78,6 +79,51 @@ namespace EJViewer.Tests
             new BackOfficeManager().LoadPosFiles(new ListView(), node, false, null, true, null);
             Assert.Equal(System.Drawing.Color.Red, node.ForeColor);
             Assert.Equal("Can`t make connection to FMLV Service or POS.", node.ToolTipText);
+        }
+
+        [Fact]
+        public void ALoaderThreadColoursItsRegisterNodeOnTheTreesThread()
+        {
+            TestApp.Start();
+            using (var form = new Form())
+            {
+                var tree = new TreeView();
+                var node = new TreeNode("POS1") { Tag = new PosData("POS1", "1", "7", "bo", "bo", PosServiceFixture.Address, true) };
+                tree.Nodes.Add(node);
+                form.Controls.Add(tree);
+                form.Show();
+                System.Drawing.Color before = node.ForeColor;
+
+                var loader = new Thread(() => new BackOfficeManager().LoadPosFiles(new ListView(), node, false, null, true, null));
+                loader.Start();
+                // The tree's thread does not pump messages here, so the loader waits for it.
+                Assert.False(loader.Join(2000));
+                Assert.Equal(before, node.ForeColor);
+
+                while (loader.IsAlive)
+                    Application.DoEvents();
+                Assert.Equal(System.Drawing.Color.Green, node.ForeColor);
+            }
+        }
+
+        [Fact]
+        public void TheTouchFormOpensWithTheCurrentDaysReceiptInView()
+        {
+            TestApp.Start();
+            using (var form = new TouchMainForm())
+            {
+                form.Show();
+                var receipt = TestApp.Field<RichTextBox>(form, "richTextBox");
+                var shown = DateTime.Now;
+                while (DateTime.Now - shown < TimeSpan.FromSeconds(10) && !receipt.Text.StartsWith("CURRENT"))
+                    Application.DoEvents();
+                for (var glide = DateTime.Now; DateTime.Now - glide < TimeSpan.FromSeconds(1);)
+                    Application.DoEvents();
+
+                Assert.StartsWith("CURRENT", receipt.Text);
+                Assert.True(receipt.GetPositionFromCharIndex(0).Y >= 0, "the short receipt is scrolled out of view");
+                form.Close();
+            }
         }
     }
 }

@@ -211,32 +211,32 @@ namespace GARDAREN.TelroRix
             if (posFileList == null)
             {
                 if (posNode.ForeColor != Color.Red)
-                    posNode.ForeColor = Color.Red;
+                    SetPosNode(posNode, () => posNode.ForeColor = Color.Red);
 
                 if (readException != null)
                 {
                     switch (readException.State)
                     {
                         case ReadingRemoteFileState.GetFileListError:
-                            posNode.ToolTipText = "Can`t get file list.";
+                            SetPosNode(posNode, () => posNode.ToolTipText = "Can`t get file list.");
                             break;
                         case ReadingRemoteFileState.ConnectionError:
-                            posNode.ToolTipText = "Can`t make connection to FMLV Service or POS.";
+                            SetPosNode(posNode, () => posNode.ToolTipText = "Can`t make connection to FMLV Service or POS.");
                             break;
                         case ReadingRemoteFileState.RemoteTypeCastError:
-                            posNode.ToolTipText = "Remote service type caste error.";
+                            SetPosNode(posNode, () => posNode.ToolTipText = "Remote service type caste error.");
                             break;
                         case ReadingRemoteFileState.ServiceNotFound:
-                            posNode.ToolTipText = "Remote service not found.";
+                            SetPosNode(posNode, () => posNode.ToolTipText = "Remote service not found.");
                             break;
                         case ReadingRemoteFileState.UnknownError:
-                            posNode.ToolTipText = "Unexpected error.";
+                            SetPosNode(posNode, () => posNode.ToolTipText = "Unexpected error.");
                             break;
                         case ReadingRemoteFileState.WrongPortConfig:
-                            posNode.ToolTipText = "Can`t connect to FMLV Service or POS.\nCheck connection ports.";
+                            SetPosNode(posNode, () => posNode.ToolTipText = "Can`t connect to FMLV Service or POS.\nCheck connection ports.");
                             break;
                         case ReadingRemoteFileState.PosConnectionError:
-                            posNode.ToolTipText = "Can`t connect to FMLV Service or POS.\nCheck if POS is running.\nCheck POS remote port configuration.";
+                            SetPosNode(posNode, () => posNode.ToolTipText = "Can`t connect to FMLV Service or POS.\nCheck if POS is running.\nCheck POS remote port configuration.");
                             break;
                     }
                 }
@@ -244,7 +244,7 @@ namespace GARDAREN.TelroRix
                 return;
             }
             if (posNode.ForeColor != Color.Orange)
-                posNode.ForeColor = Color.Orange;
+                SetPosNode(posNode, () => posNode.ForeColor = Color.Orange);
 
             // A position of -1 reports the total before any file is processed.
             if (callBack != null)
@@ -284,7 +284,7 @@ namespace GARDAREN.TelroRix
             if (IsCanceled)
             {
                 if (posNode.ForeColor != Color.DimGray)
-                    posNode.ForeColor = Color.DimGray;
+                    SetPosNode(posNode, () => posNode.ForeColor = Color.DimGray);
                 return;
             }
             // A node already green keeps its tooltip, so a reload does not set the empty-list
@@ -292,8 +292,8 @@ namespace GARDAREN.TelroRix
             if (posNode.ForeColor == Color.Green)
                 return;
             if (posFileList.Count == 0)
-                posNode.ToolTipText = "File list is empty.";
-            posNode.ForeColor = Color.Green;
+                SetPosNode(posNode, () => posNode.ToolTipText = "File list is empty.");
+            SetPosNode(posNode, () => posNode.ForeColor = Color.Green);
         }
 
         /// <summary>
@@ -353,6 +353,18 @@ namespace GARDAREN.TelroRix
             }
 
             return true;
+        }
+
+        /// <summary>
+        /// Changes a register node on the thread of the tree that holds it, as the loader runs on a
+        /// thread of its own; a node in no tree, as the touch forms pass, is changed at once.
+        /// </summary>
+        private static void SetPosNode(TreeNode posNode, MethodInvoker change)
+        {
+            if (posNode.TreeView != null && posNode.TreeView.InvokeRequired)
+                posNode.TreeView.Invoke(change);
+            else
+                change();
         }
 
         /// <summary>

@@ -633,6 +633,7 @@ namespace GARDAREN.TelroRix
             // keyboardControl
             // 
             this.keyboardControl.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.keyboardControl.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.5F);
             this.keyboardControl.KeyboardExtra = GARDAREN.MELVATOR.EJViewer.Keyboard.KeyboardExtraLayout.LV;
             this.keyboardControl.Location = new System.Drawing.Point(0, 328);
             this.keyboardControl.Name = "keyboardControl";
