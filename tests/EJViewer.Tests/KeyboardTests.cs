@@ -16,7 +16,7 @@ namespace EJViewer.Tests
         /// <summary>
         /// The keys cannot take focus, so PerformClick ignores them; a click raises Click.
         /// </summary>
-        static void Click(Control key)
+        internal static void Click(Control key)
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(key, new object[] { EventArgs.Empty });
         }

@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using GARDAREN.MELVATOR.EJViewer.Keyboard;
 using GARDAREN.TelroRix;
@@ -57,7 +56,7 @@ namespace EJViewer.Tests
                 Rectangle onForm = form.RectangleToClient(returnKey.RectangleToScreen(returnKey.ClientRectangle));
                 Assert.True(form.ClientRectangle.Contains(onForm), onForm + " lies outside " + form.ClientRectangle);
 
-                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(returnKey, new object[] { System.EventArgs.Empty });
+                KeyboardTests.Click(returnKey);
                 Assert.True(form.IsDisposed || !form.Visible);
             }
         }
