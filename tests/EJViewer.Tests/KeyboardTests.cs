@@ -57,5 +57,24 @@ namespace EJViewer.Tests
                 Assert.Equal("QwĀR", textBox.Text);
             }
         }
+
+        [Fact]
+        public void TheCaseKeyPairsTheLowercaseExtraPageWithTheLithuanianPage()
+        {
+            using (var form = new Form())
+            {
+                var keyboard = new KeyboardControl { KeyboardExtra = KeyboardExtraLayout.LT };
+                form.Controls.Add(keyboard);
+                form.Show();
+                Func<Control> page = () => keyboard.Controls.Cast<Control>().Single(control => control.Visible);
+
+                PressCommand(keyboard, "buttonCommandSwitchExtra");
+                Assert.IsType<KeyboardControl_QWERTY_Uppercase_ExtraLT>(page());
+                PressCommand(keyboard, "buttonCommandSwitchCase");
+                Assert.IsType<KeyboardControl_QWERTY_Lowercase_Extra>(page());
+                PressCommand(keyboard, "buttonCommandSwitchCase");
+                Assert.IsType<KeyboardControl_QWERTY_Uppercase_ExtraLT>(page());
+            }
+        }
     }
 }

@@ -82,6 +82,16 @@ namespace EJViewer.Tests
         }
 
         [Fact]
+        public void ASlipThatCannotBeWrittenLocallyFailsItsDownload()
+        {
+            TestApp.Start();
+            var command = new GetSlipsCmd(true, PosServiceFixture.Address, 5302, "7", "1");
+            string slip = command.GetList()[0];
+
+            Assert.Throws<ReadingRemoteFileException>(() => command.GetFile(slip, Path.Combine(TestApp.NewFolder(), "missing", "slip.txt")));
+        }
+
+        [Fact]
         public void ALoaderThreadColoursItsRegisterNodeOnTheTreesThread()
         {
             TestApp.Start();

@@ -32,7 +32,10 @@ namespace GARDAREN
 
         #region StaticVariables
 
-        public static readonly Mutex InitFileMutex = new Mutex(false, "Mutex.IniFile." + ApplicationName + "." + UserToken);
+        /// <summary>
+        /// Created by Initialize, once ApplicationName and UserToken are known.
+        /// </summary>
+        public static Mutex InitFileMutex;
 
         public static string WorkingDirectory;
 
@@ -62,6 +65,7 @@ namespace GARDAREN
             // the settings file, the log file and the storage folder.
             ApplicationName = Path.GetFileNameWithoutExtension(Assembly.GetExecutingAssembly().Location);
             ApplicationIniFileName = ApplicationName + ".ini";
+            InitFileMutex = new Mutex(false, "Mutex.IniFile." + ApplicationName + "." + UserToken);
 
             WorkingDirectory = Path.Combine(localApplicationData, "GARDAREN");
 

@@ -33,10 +33,9 @@ namespace App.Singletons
 				bool showMessage = true;
 				foreach (string arg in args)
 				{
-					// Splitting on every colon means a value that contains a colon yields more
-					// than two parts and is rejected below. For example, "/F:C:\x" splits into 3
-					// parts.
-					string[] parts = arg.Split(new char[] { ':' });
+					// Only the first colon splits, so a value may hold colons of its own; for
+					// example, "/F:C:\x" gives "/F" and "C:\x".
+					string[] parts = arg.Split(new char[] { ':' }, 2);
 					// Bare flags are matched case-insensitively and after trimming. Any other
 					// argument must be exactly one name:value pair.
 					switch (arg.Trim().ToUpper())
@@ -72,7 +71,7 @@ namespace App.Singletons
 							return 0;
 						default:
 							if (parts.Length != 2)
-								throw Tools.ShareTool.GeneralException.getMEx(string.Format("CommandLine Parameter", arg));
+								throw Tools.ShareTool.GeneralException.getMEx(string.Format("CommandLine Parameter {0}", arg));
 							break;
 					}
 					// Bare flags also reach this switch, but their parts[0] matches no case here,
@@ -146,7 +145,7 @@ namespace App.Singletons
 			catch (Exception ex)
 			{
 				Tools.MsgBoard.ShowError(Tools.MsgBoard.getMsgInstance(), Tools.ErrorHandling.getProcessedMsgOf(ex), new object[] { });
-				Environment.ExitCode = 1;
+				Environment.ExitCode = ExitFailure;
 				return Environment.ExitCode;
 			}
 			finally {

@@ -159,20 +159,23 @@ namespace GARDAREN.TelroRix {
 
          logFileWriteMutex.WaitOne();
 
-         // The size check runs under the mutex, before the write, so only one caller can see the
-         // limit crossed and start archiving while no other is mid-write.
-         if (this.streamWriter.BaseStream.Length > MaxLogSize && !archiveLogsInProgress)
-            BeginArchiveLogs();
+         // Released in finally, so a failing archive start or write does not keep other writers out.
+         try {
+            // The size check runs under the mutex, before the write, so only one caller can see the
+            // limit crossed and start archiving while no other is mid-write.
+            if (this.streamWriter.BaseStream.Length > MaxLogSize && !archiveLogsInProgress)
+               BeginArchiveLogs();
 
-         // Raw data is not flushed here; LogFileContent flushes after text content.
-         if (logType == LogType.RawData)
-            this.streamWriter.WriteLine(s);
-         else {
-            this.streamWriter.WriteLine(TimeStamp + logTypeText + threadName + s);
-            this.streamWriter.Flush();  //writting performance penalty for large logs?
+            // Raw data is not flushed here; LogFileContent flushes after text content.
+            if (logType == LogType.RawData)
+               this.streamWriter.WriteLine(s);
+            else {
+               this.streamWriter.WriteLine(TimeStamp + logTypeText + threadName + s);
+               this.streamWriter.Flush();  //writting performance penalty for large logs?
+            }
+         } finally {
+            logFileWriteMutex.ReleaseMutex();
          }
-
-         logFileWriteMutex.ReleaseMutex();
 
       }
 
@@ -271,13 +274,22 @@ namespace GARDAREN.TelroRix {
             this.streamWriter.Flush();
             this.streamWriter.Close();
             streamWriters.Remove( this.streamWriter );
-            File.Move( LogPath, Path.Combine( ArchiveDir, logFile ) );
-            // The file at LogPath has just been moved away, so this creates a fresh log at the
-            // same path.
-            var fs = new FileStream( LogPath, FileMode.Append, FileAccess.Write, FileShare.Read );
+            try {
+               File.Move( LogPath, Path.Combine( ArchiveDir, logFile ) );
+            } catch( IOException ) {
+               // Another process still holds the log open: writing goes on in the same file and,
+               // as after a failed archive run, no further archiving starts in this process.
+               archiveLogsInProgress = true;
+            }
+            // The file at LogPath has normally just been moved away, so this creates a fresh log
+            // at the same path, shared for appending as in the constructor.
+            var fs = new FileStream( LogPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite );
             this.streamWriter = new StreamWriter( fs, Encoding.UTF8 );
             streamWriters.Add( this.streamWriter );
          }
+
+         if( archiveLogsInProgress )
+            return;
 
          // Set before the thread starts so the next Log call does not start a second archive run.
          archiveLogsInProgress = true;

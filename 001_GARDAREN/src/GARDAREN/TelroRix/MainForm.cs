@@ -135,6 +135,10 @@ namespace GARDAREN.TelroRix
             {
                 ShowWaitMsg(true, true);
                 ListView listView = mIsEjFileTabSelected ? EjFileListView : SlipFileListView;
+                // The search settings are read once, on the UI thread that owns their controls.
+                bool useDateInterval = false;
+                string searchText = null;
+                this.Invoke(new MethodInvoker(() => { useDateInterval = DateIntervalCheckBox.Checked; searchText = SearchingTextBox.Text; }));
                 WaitHandle[] handles = new WaitHandle[checkedPosNodes.Count];
                 int i = 0;
 
@@ -146,10 +150,21 @@ namespace GARDAREN.TelroRix
                     // One thread per checked terminal; each loader fills the same list view and
                     // reports progress through UpdateFileEstimate, so the callbacks below may run
                     // on several threads at once.
+                    // A loader that fails is logged and still sets its handle, so the wait below ends.
                     Thread t = new Thread(() =>
                     {
-                        mBackOfficeManager.LoadPosFiles(listView, node1, DateIntervalCheckBox.Checked, SearchingTextBox.Text, mIsEjFileTabSelected, UpdateFileEstimate);
-                        handle.Set();
+                        try
+                        {
+                            mBackOfficeManager.LoadPosFiles(listView, node1, useDateInterval, searchText, mIsEjFileTabSelected, UpdateFileEstimate);
+                        }
+                        catch (Exception e)
+                        {
+                            Logger.Default.Error(e.ToString());
+                        }
+                        finally
+                        {
+                            handle.Set();
+                        }
                     });
                     handles[i++] = handle;
                     t.Start();
@@ -159,6 +174,8 @@ namespace GARDAREN.TelroRix
                 // handle; WaitAll accepts at most 64 handles, so more than 64 checked terminals
                 // throws here and the finally still hides the wait panel.
                 WaitHandle.WaitAll(handles);
+                foreach (WaitHandle handle in handles)
+                    handle.Close();
                 // Runs on the UI thread because LoadSelectedPosFiles itself runs on a background
                 // thread started by SearchingButton_Click.
                 this.Invoke(new MethodInvoker(() =>
@@ -485,11 +502,12 @@ namespace GARDAREN.TelroRix
 
         public void ShowWaitMsg(bool isDisabled, string message, bool canCancel)
         {
-            // May be called from loader threads, so the call is marshalled to the UI thread before
-            // any control is touched.
+            // May be called from the search thread, so the call is marshalled to the UI thread
+            // before any control is touched, and waited for, so the total is reset before the
+            // loader threads add to it.
             if (InvokeRequired)
             {
-                BeginInvoke(new ShowWaitMsgEventHandler(ShowWaitMsg), isDisabled, message, canCancel);
+                Invoke(new ShowWaitMsgEventHandler(ShowWaitMsg), isDisabled, message, canCancel);
                 return;
             }
 
@@ -570,7 +588,8 @@ namespace GARDAREN.TelroRix
             {
                 if (curPos == -1)
                 {
-                    mTotalFileCount += totalCount;
+                    // Loaders of several terminals add at once, so the addition is atomic.
+                    Interlocked.Add(ref mTotalFileCount, totalCount);
                     return;
                 }
                 if (curPos == 0) return;
@@ -582,13 +601,13 @@ namespace GARDAREN.TelroRix
                 // 100 so the division below never divides by zero.
                 int percents = mTotalFileCount == 0 ? 100 : 100 * curPos / mTotalFileCount;
                 SetStatusBarValue(percents);
-
+                // A small curPos against a large total rounds down to 0 percent, from which no
+                // time left can be estimated yet.
+                if (percents == 0) return;
 
                 TimeSpan elapsedTime = DateTime.Now - mFileReadingProcessStartTime;
                 // Scales elapsed time by the share still left; after 30 seconds at 25 percent with
-                // Maximum 100 this is 30 / 25 * 75 = 90 seconds. A zero percent value cannot reach
-                // here because curPos 0 returns early, but a small curPos against a large total
-                // can round down to 0 percent.
+                // Maximum 100 this is 30 / 25 * 75 = 90 seconds.
                 TimeSpan timeLeft = TimeSpan.FromSeconds((int)(elapsedTime.TotalSeconds / percents * (filesDownloadProgressBar.Maximum - percents)));
                 SetStatusLabel($"{timeLeft.Hours:D2}:{timeLeft.Minutes:D2}:{timeLeft.Seconds:D2}");
             }

@@ -204,7 +204,10 @@ namespace GARDAREN.POS.TalkPos
 			catch (Exception e)
 			{
 				Logger.Default.Error (string.Format ("Connect () End. To PosId = {0}, ShopId = {1},  With exception : {2}", mPosId, mShopId, e));
-				return null;
+				throw new ReadingRemoteFileException
+				{
+					State = ReadingRemoteFileState.UnknownError
+				};
 			}
 			finally
 			{
@@ -281,6 +284,11 @@ namespace GARDAREN.POS.TalkPos
 			catch (Exception e)
 			{
 				Logger.Default.Error (string.Format ("Connect () End. To PosId = {0}, ShopId = {1},  With exception : {2}", mPosId, mShopId, e));
+				// As in GetList, an output file that cannot be written is a failure to the caller.
+				throw new ReadingRemoteFileException
+				{
+					State = ReadingRemoteFileState.UnknownError
+				};
 			}
 			finally
 			{

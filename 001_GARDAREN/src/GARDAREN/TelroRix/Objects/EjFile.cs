@@ -86,7 +86,8 @@ namespace GARDAREN.TelroRix.Objects
                 }
 
                 line = sr.ReadLine();
-                if (line == null || !line.Contains(@"Encoding:"))
+                // A label with nothing after it names no encoding either.
+                if (line == null || !line.Contains(@"Encoding:") || line.Length <= @"Encoding:".Length)
                 {
                     return null;
                 }

@@ -255,9 +255,10 @@ namespace GARDAREN.MELVATOR.EJViewer.Keyboard
             }
             else if (keyboardControl == this.keyboardControl_QWERTY_Lowercase_Extra)
             {
-                this.ShowKeyboard(this.keyboardControl_QWERTY_Uppercase_Extra);
+                // The one lowercase extra page pairs with the uppercase page of KeyboardExtra.
+                this.ShowKeyboard(this.extraLayout == KeyboardExtraLayout.LT ? (UserControl)this.keyboardControl_QWERTY_Uppercase_ExtraLT : this.keyboardControl_QWERTY_Uppercase_Extra);
             }
-            else if (keyboardControl == this.keyboardControl_QWERTY_Uppercase_Extra)
+            else if (keyboardControl == this.keyboardControl_QWERTY_Uppercase_Extra || keyboardControl == this.keyboardControl_QWERTY_Uppercase_ExtraLT)
             {
                 this.ShowKeyboard(this.keyboardControl_QWERTY_Lowercase_Extra);
             }

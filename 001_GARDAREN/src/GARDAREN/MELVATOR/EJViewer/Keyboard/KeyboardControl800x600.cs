@@ -210,14 +210,13 @@ namespace GARDAREN.MELVATOR.EJViewer.Keyboard
                 this.ShowKeyboard(this.keyboardControl800x600_QWERTY_Lowercase);
                 return;
             }
-            // The LT extra page has no case partner here, so a case press on it leaves the page
-            // unchanged.
+            // The one lowercase extra page pairs with the uppercase page of KeyboardExtra.
             if (control == this.keyboardControl800x600_QWERTY_Lowercase_Extra)
             {
-                this.ShowKeyboard(this.keyboardControl800x600_QWERTY_Uppercase_Extra);
+                this.ShowKeyboard(this.extraLayout == KeyboardExtraLayout.LT ? (UserControl)this.keyboardControl800x600_QWERTY_Uppercase_ExtraLT : this.keyboardControl800x600_QWERTY_Uppercase_Extra);
                 return;
             }
-            if (control == this.keyboardControl800x600_QWERTY_Uppercase_Extra)
+            if (control == this.keyboardControl800x600_QWERTY_Uppercase_Extra || control == this.keyboardControl800x600_QWERTY_Uppercase_ExtraLT)
             {
                 this.ShowKeyboard(this.keyboardControl800x600_QWERTY_Lowercase_Extra);
             }
