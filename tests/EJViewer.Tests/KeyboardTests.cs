@@ -21,16 +21,19 @@ namespace EJViewer.Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(key, new object[] { EventArgs.Empty });
         }
 
+        static Control VisiblePage(Control keyboard)
+        {
+            return keyboard.Controls.Cast<Control>().Single(control => control.Visible);
+        }
+
         static void Press(Control keyboard, string tag)
         {
-            Control page = keyboard.Controls.Cast<Control>().Single(control => control.Visible);
-            Click(page.Controls.Cast<Control>().First(button => (string)button.Tag == tag));
+            Click(VisiblePage(keyboard).Controls.Cast<Control>().First(button => (string)button.Tag == tag));
         }
 
         static void PressCommand(Control keyboard, string name)
         {
-            Control page = keyboard.Controls.Cast<Control>().Single(control => control.Visible);
-            Click(page.Controls[name]);
+            Click(VisiblePage(keyboard).Controls[name]);
         }
 
         [Fact]
@@ -66,14 +69,12 @@ namespace EJViewer.Tests
                 var keyboard = new KeyboardControl { KeyboardExtra = KeyboardExtraLayout.LT };
                 form.Controls.Add(keyboard);
                 form.Show();
-                Func<Control> page = () => keyboard.Controls.Cast<Control>().Single(control => control.Visible);
-
                 PressCommand(keyboard, "buttonCommandSwitchExtra");
-                Assert.IsType<KeyboardControl_QWERTY_Uppercase_ExtraLT>(page());
+                Assert.IsType<KeyboardControl_QWERTY_Uppercase_ExtraLT>(VisiblePage(keyboard));
                 PressCommand(keyboard, "buttonCommandSwitchCase");
-                Assert.IsType<KeyboardControl_QWERTY_Lowercase_Extra>(page());
+                Assert.IsType<KeyboardControl_QWERTY_Lowercase_Extra>(VisiblePage(keyboard));
                 PressCommand(keyboard, "buttonCommandSwitchCase");
-                Assert.IsType<KeyboardControl_QWERTY_Uppercase_ExtraLT>(page());
+                Assert.IsType<KeyboardControl_QWERTY_Uppercase_ExtraLT>(VisiblePage(keyboard));
             }
         }
     }
