@@ -152,15 +152,15 @@ namespace GARDAREN.TelroRix {
          // The thread column is padded to 20 characters, e.g. "<Thread>[7]".
          var threadName = string.Format( "{0}[{1}]", thrName, Thread.CurrentThread.ManagedThreadId ).PadRight( 20 );
 
-         // A writer disposed by Logger.Dispose, as at exit while an archive run goes on, has no
-         // stream left, and nothing is written.
-         if (this.streamWriter == null || this.streamWriter.BaseStream == null)
-            return;
-
          logFileWriteMutex.WaitOne();
 
          // Released in finally, so a failing archive start or write does not keep other writers out.
          try {
+            // A writer disposed by Logger.Dispose, as at exit while an archive run goes on, has no
+            // stream left, and nothing is written. Checked under the mutex that Dispose holds.
+            if (this.streamWriter.BaseStream == null)
+               return;
+
             // The size check runs under the mutex, before the write, so only one caller can see the
             // limit crossed and start archiving while no other is mid-write.
             if (this.streamWriter.BaseStream.Length > MaxLogSize && !archiveLogsInProgress)
@@ -241,9 +241,19 @@ namespace GARDAREN.TelroRix {
       /// Disposes every writer registered by any instance and empties the shared list.
       /// </summary>
       public static void Dispose() {
-         while( streamWriters.Count > 0 ) {
-            streamWriters[0].Dispose();
-            streamWriters.RemoveAt( 0 );
+         // Under the log mutex, so a Log call on another thread, such as an archive run's, never
+         // writes to a writer being disposed.
+         var mutex = logger != null ? logger.logFileWriteMutex : null;
+         if( mutex != null )
+            mutex.WaitOne();
+         try {
+            while( streamWriters.Count > 0 ) {
+               streamWriters[0].Dispose();
+               streamWriters.RemoveAt( 0 );
+            }
+         } finally {
+            if( mutex != null )
+               mutex.ReleaseMutex();
          }
       }
 
