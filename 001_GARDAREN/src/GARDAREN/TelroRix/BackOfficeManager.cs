@@ -94,8 +94,7 @@ namespace GARDAREN.TelroRix
 
         /// <summary>
         /// Removes the path with the separator after it; a separator is added at the end first, so
-        /// the last path of "C:\BO;;C:\D" goes too. A null setting throws here while the mutex
-        /// is held.
+        /// the last path of "C:\BO;;C:\D" goes too.
         /// </summary>
         public void RemoveBackOfficeByPathFromSettings(string backOfficePath)
         {
