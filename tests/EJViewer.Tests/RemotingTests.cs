@@ -122,6 +122,15 @@ namespace EJViewer.Tests
             TestApp.Start();
             using (var form = new TouchMainForm())
             {
+                // The loader thread that Load starts marshals to the form only where it sees
+                // InvokeRequired.
+                var marshalled = false;
+                form.Load += (sender, e) =>
+                {
+                    var loader = new Thread(() => marshalled = form.InvokeRequired);
+                    loader.Start();
+                    loader.Join();
+                };
                 form.Show();
                 var receipt = TestApp.Field<RichTextBox>(form, "richTextBox");
                 var shown = DateTime.Now;
@@ -130,6 +139,7 @@ namespace EJViewer.Tests
                 for (var glide = DateTime.Now; DateTime.Now - glide < TimeSpan.FromSeconds(1);)
                     Application.DoEvents();
 
+                Assert.True(marshalled, "the form's loader thread would change its controls directly");
                 Assert.StartsWith("CURRENT", receipt.Text);
                 Assert.True(receipt.GetPositionFromCharIndex(0).Y >= 0, "the short receipt is scrolled out of view");
                 form.Close();

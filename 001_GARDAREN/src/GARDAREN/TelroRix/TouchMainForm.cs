@@ -147,6 +147,9 @@ namespace GARDAREN.TelroRix
         public TouchMainForm()
         {
             InitializeComponent();
+            // The handle is made here, so that InvokeRequired holds on the worker thread that Load
+            // starts: Mono raises Load before a handle made by Show is bound to its thread.
+            CreateHandle();
         }
 
         private void TouchMainForm_Load(object sender, EventArgs e)

@@ -227,6 +227,9 @@ namespace GARDAREN.TelroRix {
         public TouchMainForm800x600()
         {
             InitializeComponent();
+            // The handle is made here, so that InvokeRequired holds on the worker thread that Load
+            // starts: Mono raises Load before a handle made by Show is bound to its thread.
+            CreateHandle();
         }
         
         #endregion
