@@ -57,7 +57,7 @@ namespace GARDAREN
         {
             // This is the numeric value of the current identity's token handle, not a user name.
             UserToken = WindowsIdentity.GetCurrent().Token.ToString();
-            string roamingApplicationData = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
+            string commonApplicationData = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
             string localApplicationData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
 
 
@@ -73,7 +73,7 @@ namespace GARDAREN
 
             // CommonApplicationData is shared by all users on the machine, so every user of this
             // program gets the same EJ and Slip folders.
-            StorageDirectory = Path.Combine(Path.Combine(roamingApplicationData, "GARDAREN"), ApplicationName);
+            StorageDirectory = Path.Combine(Path.Combine(commonApplicationData, "GARDAREN"), ApplicationName);
 
             EjDirectory = Path.Combine(StorageDirectory, "EJ");
             SlipDirectory = Path.Combine(StorageDirectory, "Slip");

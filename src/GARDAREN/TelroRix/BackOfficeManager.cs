@@ -121,7 +121,7 @@ namespace GARDAREN.TelroRix
                 return paths.Split(DIRECTORY_SPLIT_OPTION);
             }
             var directories = new string[1];
-            string path = FileManager.GetProgramFilesPath() + "\\CHDPOS Back Office Tools";
+            string path = FileManager.GetProgramFilesPath() + "\\" + AppController.BoToolsDefaultDir;
 
             if (IsBackOfficeDirectoryCorrect(path))
             {
@@ -303,7 +303,7 @@ namespace GARDAREN.TelroRix
         public List<TreeNode> GetPosDataList(string backOfficeDirectory, string backOfficeName)
         {
             var posNodeList = new List<TreeNode>();
-            var iniFile = new IniFile(Path.Combine(backOfficeDirectory, "chdposbo.ini"), false);
+            var iniFile = new IniFile(Path.Combine(backOfficeDirectory, AppController.GardarenBoIniName), false);
             var sectionList = new List<string>(iniFile.GetSectionNames());
             if (sectionList.Contains(GENERAL_SECTION))
                 sectionList.Remove(GENERAL_SECTION);
@@ -343,11 +343,11 @@ namespace GARDAREN.TelroRix
                 Logger.Default.Warn("Back Office path does not exist. Path = {0}", backOfficeDirectory);
                 return false;
             }
-            string backOfficeIniName = Path.Combine(backOfficeDirectory, "chdposbo.ini");
+            string backOfficeIniName = Path.Combine(backOfficeDirectory, AppController.GardarenBoIniName);
             if (!File.Exists(backOfficeIniName))
             {
 
-                Logger.Default.Error("Back Office is not correct, missing {0}. Path = {1}", "chdposbo.ini", backOfficeDirectory);
+                Logger.Default.Error("Back Office is not correct, missing {0}. Path = {1}", AppController.GardarenBoIniName, backOfficeDirectory);
                 return false;
             }
 
@@ -386,7 +386,7 @@ namespace GARDAREN.TelroRix
                     string text = posFile.FileName;
                     try
                     {
-                        if (text.ToLower().IndexOf("current.txt") != -1)
+                        if (text.ToLower().IndexOf(AppController.CurrentEjFileName) != -1)
                         {
                             text = Resources.CurrentDay;
                         }

@@ -112,10 +112,9 @@ namespace GARDAREN.TelroRix
         {
             // current.txt is the one name always fetched again, even when a local copy exists, so
             // it is never served stale.
-            if (!posFile.FileName.Equals("current.txt"))
+            if (!posFile.FileName.Equals(AppController.CurrentEjFileName))
             {
-                var exist = File.Exists(posFile.FileFullPath);
-                if (exist)
+                if (File.Exists(posFile.FileFullPath))
                 {
                     posFile.DetectFileEncoding();
                     return true;
@@ -190,18 +189,18 @@ namespace GARDAREN.TelroRix
 
         void CreatePosDirectoryIfNeeded()
         {
-            var dir1 = mIsEjFileType
+            var baseDirectory = mIsEjFileType
                            ? AppController.EjDirectory
                            : AppController.SlipDirectory;
             // With no PosId, files go straight into the base folder instead of a per-register
             // subfolder.
-            var dir2 = mPosData.PosId == null
-                           ? dir1
-                           : Path.Combine(dir1, mPosData.PosId);
+            var posDirectory = mPosData.PosId == null
+                           ? baseDirectory
+                           : Path.Combine(baseDirectory, mPosData.PosId);
 
-            if (!Directory.Exists(dir2))
+            if (!Directory.Exists(posDirectory))
             {
-                Directory.CreateDirectory(dir2);
+                Directory.CreateDirectory(posDirectory);
             }
         }
 

@@ -67,14 +67,14 @@ namespace GARDAREN.TelroRix {
             // Gives the built-in Users group modify rights, inherited by files, so other accounts
             // can write the log; failures are ignored.
             try {
-               var everyone = new System.Security.AccessControl.FileSystemAccessRule(
+               var usersRule = new System.Security.AccessControl.FileSystemAccessRule(
                   new SecurityIdentifier(WellKnownSidType.BuiltinUsersSid, null),
                   FileSystemRights.Modify,
                   InheritanceFlags.ContainerInherit | InheritanceFlags.ObjectInherit,
                   PropagationFlags.None,
                   AccessControlType.Allow);
                System.Security.AccessControl.DirectorySecurity ds = Directory.GetAccessControl(AppController.WorkingDirectory);
-               ds.AddAccessRule(everyone);
+               ds.AddAccessRule(usersRule);
                Directory.SetAccessControl(AppController.WorkingDirectory, ds);
             } catch { }
          }
@@ -303,8 +303,8 @@ namespace GARDAREN.TelroRix {
 
          // Set before the thread starts so the next Log call does not start a second archive run.
          archiveLogsInProgress = true;
-         var thrBackup = new Thread( RunArchiveLogs ) { Name = "RunArchiveLogs" };
-         thrBackup.Start();
+         var archiveThread = new Thread( RunArchiveLogs ) { Name = "RunArchiveLogs" };
+         archiveThread.Start();
       }
 
       private void RunArchiveLogs() {

@@ -145,8 +145,6 @@ namespace GARDAREN.TelroRix
                 foreach (TreeNode node in checkedPosNodes)
                 {
                     EventWaitHandle handle = new EventWaitHandle(false, EventResetMode.ManualReset);
-                    // Copies the loop variable so each thread's lambda captures its own node.
-                    TreeNode node1 = node;
                     // One thread per checked terminal; each loader fills the same list view and
                     // reports progress through UpdateFileEstimate, so the callbacks below may run
                     // on several threads at once.
@@ -155,7 +153,7 @@ namespace GARDAREN.TelroRix
                     {
                         try
                         {
-                            mBackOfficeManager.LoadPosFiles(listView, node1, useDateInterval, searchText, mIsEjFileTabSelected, UpdateFileEstimate);
+                            mBackOfficeManager.LoadPosFiles(listView, node, useDateInterval, searchText, mIsEjFileTabSelected, UpdateFileEstimate);
                         }
                         catch (Exception e)
                         {

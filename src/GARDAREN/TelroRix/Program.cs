@@ -93,14 +93,14 @@ namespace GARDAREN.TelroRix
                     switch (name)
                     {
                         case "datefrom":
-                            exportDateFrom = TryGetDateFromValue(parameters[1]);
+                            exportDateFrom = GetDateFromValue(parameters[1]);
                             break;
                         case "dateto":
-                            // TryGetDateFromValue throws on bad input, so this line only continues
+                            // GetDateFromValue throws on bad input, so this line only continues
                             // with a real date. The day is added so the range end is exclusive and
                             // the whole last day is included, e.g. dateto=YYYYMMDD becomes
                             // midnight at the start of the following day.
-                            exportDateTo = TryGetDateFromValue(parameters[1]) ?? DateTime.MinValue;
+                            exportDateTo = GetDateFromValue(parameters[1]) ?? DateTime.MinValue;
                             // add day to get it all
                             exportDateTo = exportDateTo.Value.AddDays(1);
                             break;
@@ -196,7 +196,7 @@ namespace GARDAREN.TelroRix
 
    
 
-        private static DateTime? TryGetDateFromValue(string value)
+        private static DateTime? GetDateFromValue(string value)
         {
             // Only the exact YYYYMMDD form is accepted. The DateTime constructor rejects
             // out-of-range parts such as month 13, and any failure surfaces as ArgumentException.
@@ -235,7 +235,7 @@ namespace GARDAREN.TelroRix
 
         private static int ReadFilesSync(string nodeName, DateTime? dateFrom, DateTime? dateTo, string resultPath, bool isEjFiles)
         {
-			int errorCnt = 0;
+			int exitCode = 0;
 
             try
             {
@@ -286,9 +286,9 @@ namespace GARDAREN.TelroRix
                     if (!fileManager.DownloadPosFileIfNeed(posFile))
                     {
                         Logger.Default.Error(string.Format("File '{0}' read failed", posFile.FileFullPath));
-                        // This is a status code, not a count. One failed file marks the run as
-                        // completed with errors, and the loop goes on with the remaining files.
-                        errorCnt = ERROR_COMPLETEDWITHERRORS;
+                        // One failed file marks the run as completed with errors, and the loop
+                        // goes on with the remaining files.
+                        exitCode = ERROR_COMPLETEDWITHERRORS;
                     }
                 }
             }
@@ -298,7 +298,7 @@ namespace GARDAREN.TelroRix
                 Logger.Default.Error(ex.Message);
                 return ERROR_GENERAL;
             }
-            return errorCnt;
+            return exitCode;
         }
     }
 

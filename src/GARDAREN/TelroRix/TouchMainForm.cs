@@ -393,12 +393,12 @@ namespace GARDAREN.TelroRix
                 // The font is re-applied after loading the text, keeping the size the user chose.
                 richTextBox.Font = new Font(richTextBox.Font.FontFamily, richTextBox.Font.Size);
 
-                var found = DateTime.Now;
+                var start = DateTime.Now;
                 // Switching scroll bars off and on makes the box re-evaluate its scroll bar for
                 // the new text; the time this takes is logged.
                 richTextBox.ScrollBars = RichTextBoxScrollBars.None;
                 richTextBox.ScrollBars = RichTextBoxScrollBars.Vertical;
-                Logger.Default.Debug("Scrollbar fix time: {0}", DateTime.Now - found);
+                Logger.Default.Debug("Scrollbar fix time: {0}", DateTime.Now - start);
 
                 richTextBox.ScrollToCaret();
 
@@ -453,7 +453,7 @@ namespace GARDAREN.TelroRix
 
         private void HighLightText(object param)
         {
-            IAsyncResult result2;
+            IAsyncResult result;
             int found;
             try
             {
@@ -466,9 +466,9 @@ namespace GARDAREN.TelroRix
                     // RichTextBox must only be touched on the UI thread, so each search step is
                     // marshalled there and waited for. This leaves points between steps where an
                     // abort can land.
-                    result2 = BeginInvoke(new FindNextRichTextHandler(FindNextRichText), text, pos, Thread.CurrentThread);
-                    result2.AsyncWaitHandle.WaitOne();
-                    found = (int)EndInvoke(result2);
+                    result = BeginInvoke(new FindNextRichTextHandler(FindNextRichText), text, pos, Thread.CurrentThread);
+                    result.AsyncWaitHandle.WaitOne();
+                    found = (int)EndInvoke(result);
                     // Searching resumes after the match. For example, "ab" found at 10 makes the
                     // next search start at 12, so matches never overlap.
                     if (found != -1)
@@ -746,12 +746,12 @@ namespace GARDAREN.TelroRix
             if (!mouseDown) return;
 
             int height = 24;
-            RECT test;
+            RECT headerRect;
             // Header height is read from the native header window, with 24 used if that read
             // fails.
             IntPtr header = SendMessage(listViewFiles.Handle, LVM_GETHEADER, IntPtr.Zero, IntPtr.Zero);
-            if (GetWindowRect(new HandleRef(null, header), out test))
-                height = test.Bottom - test.Top;
+            if (GetWindowRect(new HandleRef(null, header), out headerRect))
+                height = headerRect.Bottom - headerRect.Top;
 
             // itemDragged is the row under the finger, counted from the top visible row. The row
             // height comes from the image list and the header height is subtracted. When the
@@ -781,10 +781,10 @@ namespace GARDAREN.TelroRix
 
             // This packs the bar value into the high word for SB_THUMBPOSITION, the same as in
             // ScrollV. For example, value 2 gives 0x20004.
-            int nMin = e.NewValue;
-            nMin <<= 16;
+            int position = e.NewValue;
+            position <<= 16;
 
-            uint op = (uint)(SB_THUMBPOSITION | nMin);
+            uint op = (uint)(SB_THUMBPOSITION | position);
 
             SendMessage(richTextBox.Handle, WM_VSCROLL, new IntPtr(op), new IntPtr(0));
         }
@@ -939,8 +939,8 @@ namespace GARDAREN.TelroRix
 
             // WM_VSCROLL carries the position in the high word and the request in the low word.
             // For example, nPos 3 gives 0x30005, which is thumb-track to 3.
-            var nMin = new IntPtr(SB_THUMBTRACK + 65536 * si.nPos);
-            SendMessage(handle, WM_VSCROLL, nMin, zero);
+            var wParam = new IntPtr(SB_THUMBTRACK + 65536 * si.nPos);
+            SendMessage(handle, WM_VSCROLL, wParam, zero);
         }
 
         #endregion ScrollTo...

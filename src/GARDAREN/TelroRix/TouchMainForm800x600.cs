@@ -984,19 +984,13 @@ namespace GARDAREN.TelroRix {
 
         protected void progressPanelTimer_Tick(object sender, EventArgs e)
         {
-            MethodInvoker d = null;
             if (InvokeRequired)
             {
-                if (d == null)
+                BeginInvoke((MethodInvoker)(() =>
                 {
-                    d = () =>
-                    {
-                        panelProgress.Visible = true;
-                        panelProgress.Refresh();
-                    };
-                }
-
-                BeginInvoke(d);
+                    panelProgress.Visible = true;
+                    panelProgress.Refresh();
+                }));
             }
             else
             {

@@ -87,7 +87,7 @@ namespace GARDAREN.POS.TalkPos
                     throw new ApplicationException("Command started twice");
                 mCmdStarted = true;
                 Logger.Default.Info(string.Format("GetFile () Start. From PosId = {0}, ShopId = {1}", mPosId, mShopId));
-                byte[] getFile = null;
+                byte[] bytes = null;
 
                 for (int connection_try = 0; connection_try < MAX_CONNECT_TRYS; connection_try++)
                 {
@@ -95,8 +95,8 @@ namespace GARDAREN.POS.TalkPos
                     {
                         // As in GetList, the first try may fail for lack of a proxy and cause the
                         // connect.
-                        getFile = mGetEjFiles.GetFile(remoteFile);
-                        Logger.Default.Info(string.Format("File size {0}.", getFile.Length));
+                        bytes = mGetEjFiles.GetFile(remoteFile);
+                        Logger.Default.Info(string.Format("File size {0}.", bytes.Length));
                         break;
                     }
                     catch (Exception)
@@ -110,7 +110,7 @@ namespace GARDAREN.POS.TalkPos
 
                 // If every try failed without Connect throwing, this returns silently and no local
                 // file is written.
-                if (getFile == null)
+                if (bytes == null)
                     return;
 
                 FileStream fdOut = null;
@@ -118,7 +118,7 @@ namespace GARDAREN.POS.TalkPos
                 {
                     // File.Create overwrites any existing local copy.
                     fdOut = File.Create(localFile);
-                    fdOut.Write(getFile, 0, getFile.Length);
+                    fdOut.Write(bytes, 0, bytes.Length);
                 }
                 catch (Exception ex)
                 {
@@ -160,24 +160,24 @@ namespace GARDAREN.POS.TalkPos
                 {
                     // gtcp is used for advanced remoting, plain tcp otherwise; the port comes from
                     // the caller.
-                    string mProto = mAdvancedRemoting ? "gtcp" : "tcp";
-                    string mServerState = string.Format("{0}://{1}:{2}/CHDPOS_GetEjFiles_v1", mProto, mIpAddress, mPort);
-                    Logger.Default.Info(string.Format("Initialize channel. Connection to PosId = {0}, ShopId = {1}, Uri = {2}", mPosId, mShopId, mServerState));
+                    string protocol = mAdvancedRemoting ? "gtcp" : "tcp";
+                    string uri = string.Format("{0}://{1}:{2}/CHDPOS_GetEjFiles_v1", protocol, mIpAddress, mPort);
+                    Logger.Default.Info(string.Format("Initialize channel. Connection to PosId = {0}, ShopId = {1}, Uri = {2}", mPosId, mShopId, uri));
 
                     // Channels are initialised with a five-minute value, while the per-proxy sink
                     // timeout below is 10 seconds.
                     RemotingUtils.InitChannels(-1, mAdvancedRemoting ? 0 : -1, (int)TimeSpan.FromMinutes(5).TotalMilliseconds);
-                    IGetEjFilesFactory f = (IGetEjFilesFactory)System.Activator.GetObject(typeof(IGetEjFilesFactory), mServerState);
-                    IDictionary csp = ChannelServices.GetChannelSinkProperties(f);
-                    if (csp != null)
+                    IGetEjFilesFactory factory = (IGetEjFilesFactory)System.Activator.GetObject(typeof(IGetEjFilesFactory), uri);
+                    IDictionary sinkProperties = ChannelServices.GetChannelSinkProperties(factory);
+                    if (sinkProperties != null)
                     {
-                        csp["timeout"] = timeout;
+                        sinkProperties["timeout"] = timeout;
                     }
                     {
                         Logger.Default.Info(string.Format("Start. Connection to PosId = {0} ShopId = {1}", mPosId, mShopId));
                         // Asks first with no shop or till identifiers and only passes them when
                         // that returns null.
-                        mGetEjFiles = f.Get(null, null) ?? f.Get(mShopId, mPosId);
+                        mGetEjFiles = factory.Get(null, null) ?? factory.Get(mShopId, mPosId);
                         Logger.Default.Info(string.Format("End. Connection to PosId = {0} ShopId = {1}", mPosId, mShopId));
                     }
                     // A null proxy does not throw here; the next call on mGetEjFiles then fails

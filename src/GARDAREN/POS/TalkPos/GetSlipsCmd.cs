@@ -50,8 +50,8 @@ namespace GARDAREN.POS.TalkPos
 			{
             try
             {
-				string protocole = mAdvancedRemoting ? "gtcp" : "tcp";
-				string uri = string.Format ("{0}://{1}:{2}/CHDPOS_GetSlips_v1", protocole, mIpAddress, mPort);
+				string protocol = mAdvancedRemoting ? "gtcp" : "tcp";
+				string uri = string.Format ("{0}://{1}:{2}/CHDPOS_GetSlips_v1", protocol, mIpAddress, mPort);
 
 				Logger.Default.Info (string.Format ("Initialize channel. Connection to PosId = {0}, ShopId = {1}, Uri = {2}", mPosId, mShopId, uri));
 
@@ -60,7 +60,7 @@ namespace GARDAREN.POS.TalkPos
 				RemotingUtils.InitChannels (-1, mAdvancedRemoting ? 0 : -1, 300000);
 
 				IGetSlipsFactory getSlipsFactory = (IGetSlipsFactory) Activator.GetObject (typeof (IGetSlipsFactory), uri);
-				System.Collections.IDictionary sinkProperties = ChannelServices.GetChannelSinkProperties ((object)getSlipsFactory);
+				System.Collections.IDictionary sinkProperties = ChannelServices.GetChannelSinkProperties (getSlipsFactory);
 				if (sinkProperties != null) {
 					try {
 						sinkProperties ["timeout"] = timeout;

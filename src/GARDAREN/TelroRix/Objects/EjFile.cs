@@ -29,7 +29,7 @@ namespace GARDAREN.TelroRix.Objects
 
             // The live journal has no date in its name, so it is dated today. This checks the
             // FileName property, not the fileName argument.
-            if (FileName.Equals("current.txt"))
+            if (FileName.Equals(AppController.CurrentEjFileName))
             {
                 CreationDate = DateTime.Today;
                 return true;

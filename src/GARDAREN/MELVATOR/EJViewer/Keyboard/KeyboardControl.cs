@@ -178,15 +178,15 @@ namespace GARDAREN.MELVATOR.EJViewer.Keyboard
                     // The extra-symbol layouts are one-shot: after a single symbol is typed, the
                     // matching base QWERTY layout comes back. Both uppercase extra layouts return
                     // to uppercase QWERTY.
-                    if ((UserControl)sender == this.keyboardControl_QWERTY_Lowercase_Extra)
+                    if (sender == this.keyboardControl_QWERTY_Lowercase_Extra)
                     {
                         this.ShowKeyboard(this.keyboardControl_QWERTY_Lowercase);
                     }
-                    else if ((UserControl)sender == this.keyboardControl_QWERTY_Uppercase_Extra)
+                    else if (sender == this.keyboardControl_QWERTY_Uppercase_Extra)
                     {
                         this.ShowKeyboard(this.keyboardControl_QWERTY_Uppercase);
                     }
-                    else if ((UserControl)sender == this.keyboardControl_QWERTY_Uppercase_ExtraLT)
+                    else if (sender == this.keyboardControl_QWERTY_Uppercase_ExtraLT)
                     {
                         this.ShowKeyboard(this.keyboardControl_QWERTY_Uppercase);
                     }
@@ -274,7 +274,7 @@ namespace GARDAREN.MELVATOR.EJViewer.Keyboard
                 {
                     // Character code 8 is backspace; sent as WM_CHAR, it makes the field delete
                     // one character, just as a typed backspace would.
-                    SendMessage(control.Handle, WM_CHAR, (IntPtr)(int)8, IntPtr.Zero);
+                    SendMessage(control.Handle, WM_CHAR, (IntPtr)8, IntPtr.Zero);
                 }
             }
         }

@@ -113,13 +113,13 @@ namespace GARDAREN.MELVATOR.EJViewer.Keyboard
             {
                 // Only a TextBox, DateTimePicker or NumericTextBox takes input; any other object
                 // in CurrentControl makes the key press do nothing.
-                Control c = (Control)(this.CurrentControl as TextBox) ?? (Control)(this.CurrentControl as DateTimePicker) ?? this.CurrentControl as NumericTextBox;
+                Control c = (this.CurrentControl as TextBox) ?? (Control)(this.CurrentControl as DateTimePicker) ?? this.CurrentControl as NumericTextBox;
                 if (c != null)
                 {
                     // The character code goes as the WM_CHAR wParam, so the target field handles
                     // it like a typed key, including its own filtering; lParam carries no repeat
                     // count or scan code.
-                    KeyboardControl800x600.SendMessage(c.Handle, WM_CHAR, (IntPtr)(int)args.Character, IntPtr.Zero);
+                    SendMessage(c.Handle, WM_CHAR, (IntPtr)(int)args.Character, IntPtr.Zero);
                     UserControl control = (UserControl)sender;
                     // Each extra-character page is one-shot: after a character is typed there, the
                     // matching plain QWERTY page comes back. Both the LV and LT upper pages return
@@ -226,7 +226,7 @@ namespace GARDAREN.MELVATOR.EJViewer.Keyboard
         {
             if (this.CurrentControl != null)
             {
-                Control c = (Control)(this.CurrentControl as TextBox) ?? (Control)(this.CurrentControl as DateTimePicker) ?? this.CurrentControl as NumericTextBox;
+                Control c = (this.CurrentControl as TextBox) ?? (Control)(this.CurrentControl as DateTimePicker) ?? this.CurrentControl as NumericTextBox;
                 if (c != null)
                 {
                     // Character code 8 is backspace, sent as WM_CHAR so the field deletes by its
