@@ -8,6 +8,6 @@ namespace GARDAREN
         /// </summary>
         public const string AssemblyVersion = "1.2.3";
 
-        public static string Version = "1.2.3" + (RevisionInfo.SvnRevision == null ? "" : "." + RevisionInfo.SvnRevision.Trim());
+        public static string Version = AssemblyVersion + (RevisionInfo.SvnRevision == null ? "" : "." + RevisionInfo.SvnRevision.Trim());
     }
 }

@@ -343,8 +343,8 @@ namespace GARDAREN.TelroRix
                 Logger.Default.Warn("Back Office path does not exist. Path = {0}", backOfficeDirectory);
                 return false;
             }
-            string backOfficeIniName = Path.Combine(backOfficeDirectory, AppController.GardarenBoIniName);
-            if (!File.Exists(backOfficeIniName))
+            string backOfficeIniPath = Path.Combine(backOfficeDirectory, AppController.GardarenBoIniName);
+            if (!File.Exists(backOfficeIniPath))
             {
 
                 Logger.Default.Error("Back Office is not correct, missing {0}. Path = {1}", AppController.GardarenBoIniName, backOfficeDirectory);

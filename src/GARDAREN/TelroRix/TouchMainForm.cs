@@ -801,11 +801,11 @@ namespace GARDAREN.TelroRix
         {
             if (drag != null)
             {
-                POINT Pnt;
+                POINT cursor;
 
-                GetCursorPos(out Pnt);
+                GetCursorPos(out cursor);
 
-                var pos = richTextBox.PointToClient(new Point(Pnt.X, Pnt.Y));
+                var pos = richTextBox.PointToClient(new Point(cursor.X, cursor.Y));
                 // While the finger is down, delta becomes the pixels moved since the previous tick
                 // (50 ms). After release, that last value is kept as the flick speed.
                 if (point != null) delta = point.Value.Y - pos.Y;
@@ -850,10 +850,10 @@ namespace GARDAREN.TelroRix
             if (e.Button != MouseButtons.Left) return;
             if (drag == null) return;
 
-            var richTextBox1 = ((RichTextBox)sender);
+            var box = (RichTextBox)sender;
             // Dragging must not leave a text selection behind.
-            richTextBox1.SelectionLength = 0;
-            ScrollV(richTextBox1.Handle, drag.Value.Y - e.Y);
+            box.SelectionLength = 0;
+            ScrollV(box.Handle, drag.Value.Y - e.Y);
             drag = new Point(e.X, e.Y);
         }
 
